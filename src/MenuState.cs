@@ -1,0 +1,6 @@
+namespace QuickGolf
+{
+    public abstract class MenuState
+    {
+    }
+}
